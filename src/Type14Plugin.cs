@@ -1,0 +1,34 @@
+using System.IO;
+using System.Reflection;
+using BepInEx;
+using HarmonyLib;
+using OtherLoader;
+
+namespace Quavatix.Type14
+{
+    [BepInPlugin("Quavatix.Type14", "Quavatix.Type14", "1.0.0")]
+    public partial class Type14Plugin : BaseUnityPlugin
+    {
+        static Type14Plugin()
+        {
+            // Computed once before any instance exists, so the folder path is ready for Awake; it
+            // is the directory holding this plugin's assembly file.
+            BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        }
+
+        private void Awake()
+        {
+            Logger = base.Logger;
+            LoadAssets();
+        }
+
+        private void LoadAssets()
+        {
+            // Patches run before the loader registration, so patched code is in place when the
+            // asset pack loads.
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Quavatix.Type14");
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Quavatix.Type14", "", "", "type14", "");
+        }
+
+    }
+}
