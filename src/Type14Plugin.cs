@@ -27,6 +27,8 @@ namespace Quavatix.Type14
             // Patches run before the loader registration, so patched code is in place when the
             // asset pack loads.
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Quavatix.Type14");
+            // Registers the package found in BasePath under this plugin's GUID; "type14" names the
+            // item set to load, other arguments left empty.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Quavatix.Type14", "", "", "type14", "");
         }
 
