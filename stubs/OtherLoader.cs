@@ -8,8 +8,8 @@ public static class OtherLoader
 {
     public static List<string[]> Registrations = new();
 
-    public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
+    public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast)
     {
-        Registrations.Add(new[] { folderPath, guid, dependancies, loadFirst, loadAny, loadLast });
+        Registrations.Add(new[] { folderPath, guid, dependencies, loadFirst, loadAny, loadLast });
     }
 }
